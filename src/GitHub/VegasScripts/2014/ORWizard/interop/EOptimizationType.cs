@@ -1,0 +1,9 @@
+namespace OptimizeManager.interop
+{
+    public enum EOptimizationType
+    {
+        Classic,
+        WF,
+        MO
+    }
+}

@@ -1,0 +1,8 @@
+namespace OptimizeManager.interop
+{
+    public enum EWFIntervalType
+    {
+        Days,
+        Bars
+    }
+}
