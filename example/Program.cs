@@ -28,14 +28,14 @@ namespace ORWizard.Example
 
         public static void Main()
         {
-            // 1. The manager with two signals, shown in the host's wizard.
+            // The manager with two signals, shown in the host's wizard.
             IOptimizeManager manager = new COptimizeManager();
             manager.SignalContainerOpt = new COptimizableSignalContainer(
                 ("Bollinger Bands LE", new COptimazableInputContainer(("Price", "Close"), ("Length", "20"), ("NumDevs", "2"))),
                 ("Stop Loss", new COptimazableInputContainer(("Amount", "5"))));
             Console.WriteLine($"Wizard shown: {new COptimizationWizard().ShowOptimizationWizard(0, manager)}");
 
-            // 2. Each input that supports optimization gets a range from its current value.
+            // Each input that supports optimization gets a range from its current value.
             var signals = (IOptimizableSignalContainer)manager.SignalContainerOpt;
             var root = new Node("Signals", null);
             for (uint s = 0; s < signals.SignalCount; s++)
@@ -58,10 +58,10 @@ namespace ORWizard.Example
                 }
             }
 
-            // 3. The tree of signals and inputs.
+            // The tree of signals and inputs.
             Print(root, "");
 
-            // 4. Walk-forward, exhaustive, five runs with 30% out of sample.
+            // Walk-forward, exhaustive, five runs with 30% out of sample.
             var algorithm = (IOptAlgorithmProps)manager;
             algorithm.OptimizationType = EOptimizationType.WF;
             algorithm.OptAlgorithmGroup = EAlgorithmGroup.Exhaustive;
@@ -71,7 +71,7 @@ namespace ORWizard.Example
             walkForward.OOS_size_type = EWFOOSSizelType.Percent;
             Console.WriteLine($"Algorithm: {algorithm.OptimizationType}, {algorithm.OptAlgorithmGroup}; {walkForward.NumOfRuns} runs, out of sample {walkForward.OOS_size} {walkForward.OOS_size_type}");
 
-            // 5. The criterion, and an empty fitness function.
+            // The criterion, and an empty fitness function.
             var criteria = (IOptCriteries)manager;
             criteria.SetCurrentOptCriterion(1, ECriterionFunctorType.Max);
             uint chosen = criteria.GetCurrentOptCriterion(out ECriterionFunctorType direction);
@@ -79,7 +79,7 @@ namespace ORWizard.Example
             bool verified = criteria.VerifyCFF("", out string error);
             Console.WriteLine($"Empty fitness function verified: {verified} ({error})");
 
-            // 6. Execute the walk-forward optimizer and show its progress.
+            // Execute the walk-forward optimizer and show its progress.
             var optimizer = (IOptimizableEntity)manager.WFOptimizer;
             optimizer.Execute();
             Console.WriteLine($"Cases: {optimizer.CurrentCase} of {optimizer.TotalCaseCount}, finished: {optimizer.IsFinished}");
